@@ -15,6 +15,7 @@ namespace Torritix.TechHub.Metadata
         /// Holds the assembly-qualified name, so the argument type can be saved and reloaded as a
         /// plain JSON string.
         /// </summary>
+        [JsonProperty("ArgumentTypeName")]
         private string _argumentTypeString;
 
         [JsonIgnore]
