@@ -32,7 +32,7 @@ namespace Torritix.TechHub.Metadata
         /// Keyed by enum member name, with one entry per script, built in the public constructor.
         /// </summary>
         [JsonProperty("UserInteractionLevels")]
-        private Dictionary<string, UserInteractionLevel> _userInteractionLevels { get; init; }
+        private Dictionary<string, UserInteractionLevel> UserInteractionLevels { get; init; }
 
         [JsonProperty("Scripts")]
         private List<ScriptData> Scripts { get; init; }
@@ -57,7 +57,7 @@ namespace Torritix.TechHub.Metadata
             Scripts = scripts != null && scripts.Count() != 0 ? new List<ScriptData>(scripts) : throw new ArgumentNullException(nameof(scripts));
             // ToDictionary throws on a repeated diagnostic type, so each type may back only one
             // script.
-            _userInteractionLevels = scripts!.Select(script => (script.Argument.DiagnosticType, script.Argument.IsInteractive))
+            UserInteractionLevels = scripts!.Select(script => (script.Argument.DiagnosticType, script.Argument.IsInteractive))
                     .ToDictionary(t => t.DiagnosticType.ToString(), t => t.IsInteractive ? UserInteractionLevel.Interactive : UserInteractionLevel.None);
 
         }
@@ -86,7 +86,7 @@ namespace Torritix.TechHub.Metadata
         {
             // Uses the dictionary's default comparer, so this lookup is case-sensitive, unlike
             // GetScript.
-            if (_userInteractionLevels.TryGetValue(diagnosticType.ToString(), out var level))
+            if (UserInteractionLevels.TryGetValue(diagnosticType.ToString(), out var level))
             {
                 return level;
             }
@@ -99,14 +99,14 @@ namespace Torritix.TechHub.Metadata
         public UserInteractionLevel GetDiagnosticInteractionLevel(string scriptKey)
         {
             // Ignores case. SingleOrDefault throws if two scripts share the key.
-            var user_level = Scripts.SingleOrDefault(script => string.Equals(script.Key, scriptKey, StringComparison.OrdinalIgnoreCase));
+            var matchingScript = Scripts.SingleOrDefault(script => string.Equals(script.Key, scriptKey, StringComparison.OrdinalIgnoreCase));
 
-            if (user_level == null)
+            if (matchingScript == null)
             {
                 throw new KeyNotFoundException("Key "+scriptKey+" not found");
             }
 
-            if(user_level.Argument.IsInteractive) {return UserInteractionLevel.Interactive;}
+            if(matchingScript.Argument.IsInteractive) {return UserInteractionLevel.Interactive;}
 
             return UserInteractionLevel.None;
         }
