@@ -26,7 +26,7 @@ namespace Torritix.TechHub.Metadata
         /// loaded.
         /// </summary>
         [JsonIgnore]
-        public Type ArgumentType { get => Type.GetType(_argumentTypeString); init => _argumentTypeString = value.AssemblyQualifiedName!; }
+        public Type ArgumentType { get => Type.GetType(_argumentTypeString); init => _argumentTypeString = value.AssemblyQualifiedName; }
 
         /// <summary>
         /// Keyed by enum member name, with one entry per script, built in the public constructor.
@@ -57,12 +57,12 @@ namespace Torritix.TechHub.Metadata
             Scripts = scripts != null && scripts.Count() != 0 ? new List<ScriptData>(scripts) : throw new ArgumentNullException(nameof(scripts));
             // ToDictionary throws on a repeated diagnostic type, so each type may back only one
             // script.
-            UserInteractionLevels = scripts!.Select(script => (script.Argument.DiagnosticType, script.Argument.IsInteractive))
-                    .ToDictionary(t => t.DiagnosticType.ToString(), t => t.IsInteractive ? UserInteractionLevel.Interactive : UserInteractionLevel.None);
+            UserInteractionLevels = scripts.ToDictionary(script => script.Argument.DiagnosticType.ToString(),
+                    script => script.Argument.IsInteractive ? UserInteractionLevel.Interactive : UserInteractionLevel.None);
 
         }
 
-        public List<System.Enum> GetSupportedDiagnosticTypes()
+        public List<Enum> GetSupportedDiagnosticTypes()
         {
             // Parses by member name, so every script's DiagnosticType must be a member of TEnum or
             // Enum.Parse throws.
@@ -75,7 +75,7 @@ namespace Torritix.TechHub.Metadata
             return Scripts;
         }
 
-        public ScriptData GetScript(System.Enum diagType)
+        public ScriptData GetScript(Enum diagType)
         {
             // Matches by name, ignoring case. Throws if no script matches or if more than one
             // does.

@@ -21,11 +21,11 @@ namespace Torritix.TechHub.Metadata
         /// set again.
         /// </summary>
         [JsonIgnore]
-        UIEngine.uiEngineServerInterfaces UiEngineInterfaceProxy { get; set; }
+        uiEngineServerInterfaces UiEngineInterfaceProxy { get; set; }
         /// <summary>
         /// Compared by member name, so it must name a member of the metadata's TEnum.
         /// </summary>
-        System.Enum DiagnosticType { get; }
+        Enum DiagnosticType { get; }
         List<SubTestInfo> SubTests { get; set; }
         DiagConsumerEnum DiagConsumer { get; set; }
         string SerializeArguments();
