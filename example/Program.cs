@@ -50,7 +50,7 @@ namespace Torritix.TechHub.Metadata.Example
     {
         public static void Main()
         {
-            // 1. Describe a plugin.
+            // Describe a plugin.
             var scripts = new List<ScriptData>
             {
                 new ScriptData("cpu.quick", "CPU quick check", new SystemArguments { Type = SystemDiagnosticType.Cpu }),
@@ -61,14 +61,14 @@ namespace Torritix.TechHub.Metadata.Example
             Console.WriteLine($"Plugin {metadata.Name} {metadata.Version} ({metadata.Id}), state {metadata.State}, arguments {metadata.ArgumentType.Name}");
             Console.WriteLine($"cpu.quick takes {scripts[0].DurationEstimate.TotalSeconds} s by default");
 
-            // 2. List what it covers.
+            // List what it covers.
             Console.WriteLine("Covers: " + string.Join(", ", metadata.GetSupportedDiagnosticTypes()));
             Console.WriteLine("Scripts: " + string.Join(", ", metadata.GetSupportedScripts().Select(script => script.Key)));
 
-            // 3. Find the script for a diagnostic type.
+            // Find the script for a diagnostic type.
             Console.WriteLine($"Script for Memory: {metadata.GetScript(SystemDiagnosticType.Memory).Name}");
 
-            // 4. Tell how interactive a check is.
+            // Tell how interactive a check is.
             Console.WriteLine($"Storage is {metadata.GetDiagnosticInteractionLevel(SystemDiagnosticType.Storage)}, cpu.quick is {metadata.GetDiagnosticInteractionLevel("CPU.QUICK")}");
             try
             {
@@ -79,23 +79,23 @@ namespace Torritix.TechHub.Metadata.Example
                 Console.WriteLine($"Unknown script key: {e.Message}");
             }
 
-            // 5. Save and load sub-test settings as XML.
+            // Save and load sub-test settings as XML.
             var subTests = new List<SubTestInfo> { new SubTestInfo { Key = "pattern", Category = "memory" } };
             subTests[0].Parameters.Add(new SubTestParameter { Name = "passes", Value = "2" });
             var xmlSerializer = new XmlSerializer(typeof(List<SubTestInfo>));
             var xml = new StringWriter();
             xmlSerializer.Serialize(xml, subTests);
             Console.WriteLine(xml);
-            var loadedSubTests = (List<SubTestInfo>)xmlSerializer.Deserialize(new StringReader(xml.ToString()))!;
+            var loadedSubTests = (List<SubTestInfo>)xmlSerializer.Deserialize(new StringReader(xml.ToString()));
             Console.WriteLine($"Read back {loadedSubTests[0].Key}/{loadedSubTests[0].Category}: {loadedSubTests[0].Parameters[0].Name}={loadedSubTests[0].Parameters[0].Value}");
 
-            // 6. Fixed identifiers.
+            // Fixed identifiers.
             Console.WriteLine($"System plugin Guid {SystemPluginInfo.Guid}, CPU diagnostic Guid {CpuDiagnosticInfo.Guid}");
 
             // Save the plugin's metadata as JSON and load it again.
             var settings = new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto };
             var json = JsonConvert.SerializeObject(metadata, settings);
-            var loaded = JsonConvert.DeserializeObject<DiagnosticDatatypeMetadata<SystemDiagnosticType>>(json, settings)!;
+            var loaded = JsonConvert.DeserializeObject<DiagnosticDatatypeMetadata<SystemDiagnosticType>>(json, settings);
             Console.WriteLine($"Saved ArgumentTypeName: {Newtonsoft.Json.Linq.JObject.Parse(json)["ArgumentTypeName"]}");
             Console.WriteLine($"Loaded {loaded.Name} {loaded.Version}: arguments {loaded.ArgumentType.Name}, storage.prompt is {loaded.GetDiagnosticInteractionLevel("storage.prompt")}");
         }
